@@ -6,6 +6,7 @@ namespace raw_picture_viewer.languages.tests {
     using System.Linq;
     using System.Reflection;
     using System.Resources;
+    using System.Text.RegularExpressions;
     using Xunit;
 
     public class TableTests {
@@ -13,6 +14,7 @@ namespace raw_picture_viewer.languages.tests {
         [Theory]
         [InlineData(typeof(lang_en))]
         [InlineData(typeof(lang_fr))]
+        [InlineData(typeof(lang_de))]
         public void Every_property_reads_a_string_and_the_table_holds_no_other(Type table) {
             var properties = table.GetProperties(BindingFlags.Public | BindingFlags.Static)
                 .Where(p => p.PropertyType == typeof(string)).ToList();
@@ -20,6 +22,15 @@ namespace raw_picture_viewer.languages.tests {
                 Assert.False(string.IsNullOrEmpty((string)property.GetValue(null)), property.Name);
             }
             Assert.Equal(properties.Count, Entries(table).Count);
+        }
+
+        [Theory]
+        [InlineData(typeof(lang_de))]
+        public void Placeholders_are_those_of_English(Type table) {
+            var english = Entries(typeof(lang_en));
+            foreach (var entry in Entries(table)) {
+                Assert.Equal(entry.Key + Placeholders(english[entry.Key]), entry.Key + Placeholders(entry.Value));
+            }
         }
 
         [Fact]
@@ -55,6 +66,10 @@ namespace raw_picture_viewer.languages.tests {
             var manager = (ResourceManager)table.GetProperty("ResourceManager").GetValue(null);
             return manager.GetResourceSet(CultureInfo.InvariantCulture, true, false).Cast<DictionaryEntry>()
                 .ToDictionary(e => (string)e.Key, e => (string)e.Value);
+        }
+
+        static string Placeholders(string text) {
+            return string.Concat(Regex.Matches(text, @"\{\d+\}").Cast<Match>().Select(m => m.Value).OrderBy(p => p));
         }
     }
 }
