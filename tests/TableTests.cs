@@ -16,6 +16,7 @@ namespace raw_picture_viewer.languages.tests {
         [InlineData(typeof(lang_fr))]
         [InlineData(typeof(lang_de))]
         [InlineData(typeof(lang_es))]
+        [InlineData(typeof(lang_hr))]
         public void Every_property_reads_a_string_and_the_table_holds_no_other(Type table) {
             var properties = table.GetProperties(BindingFlags.Public | BindingFlags.Static)
                 .Where(p => p.PropertyType == typeof(string)).ToList();
@@ -28,6 +29,7 @@ namespace raw_picture_viewer.languages.tests {
         [Theory]
         [InlineData(typeof(lang_de))]
         [InlineData(typeof(lang_es))]
+        [InlineData(typeof(lang_hr))]
         public void Placeholders_are_those_of_English(Type table) {
             var english = Entries(typeof(lang_en));
             foreach (var entry in Entries(table)) {
