@@ -17,6 +17,7 @@ namespace raw_picture_viewer.languages.tests {
         [InlineData(typeof(lang_de))]
         [InlineData(typeof(lang_es))]
         [InlineData(typeof(lang_hr))]
+        [InlineData(typeof(lang_hu))]
         public void Every_property_reads_a_string_and_the_table_holds_no_other(Type table) {
             var properties = table.GetProperties(BindingFlags.Public | BindingFlags.Static)
                 .Where(p => p.PropertyType == typeof(string)).ToList();
@@ -30,6 +31,7 @@ namespace raw_picture_viewer.languages.tests {
         [InlineData(typeof(lang_de))]
         [InlineData(typeof(lang_es))]
         [InlineData(typeof(lang_hr))]
+        [InlineData(typeof(lang_hu))]
         public void Placeholders_are_those_of_English(Type table) {
             var english = Entries(typeof(lang_en));
             foreach (var entry in Entries(table)) {
