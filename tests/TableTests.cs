@@ -18,6 +18,7 @@ namespace raw_picture_viewer.languages.tests {
         [InlineData(typeof(lang_es))]
         [InlineData(typeof(lang_hr))]
         [InlineData(typeof(lang_hu))]
+        [InlineData(typeof(lang_ru))]
         public void Every_property_reads_a_string_and_the_table_holds_no_other(Type table) {
             var properties = table.GetProperties(BindingFlags.Public | BindingFlags.Static)
                 .Where(p => p.PropertyType == typeof(string)).ToList();
@@ -32,6 +33,7 @@ namespace raw_picture_viewer.languages.tests {
         [InlineData(typeof(lang_es))]
         [InlineData(typeof(lang_hr))]
         [InlineData(typeof(lang_hu))]
+        [InlineData(typeof(lang_ru))]
         public void Placeholders_are_those_of_English(Type table) {
             var english = Entries(typeof(lang_en));
             foreach (var entry in Entries(table)) {
