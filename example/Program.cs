@@ -2,14 +2,12 @@ using System;
 using System.Resources;
 using raw_picture_viewer.languages;
 
-if (args.Length < 2)
-{
+if (args.Length < 2) {
     Console.Error.WriteLine("usage: example LANG KEY [ARG...]");
     return 1;
 }
 
-ResourceManager? table = args[0] switch
-{
+ResourceManager? table = args[0] switch {
     "de" => lang_de.ResourceManager,
     "en" => lang_en.ResourceManager,
     "es" => lang_es.ResourceManager,
@@ -19,15 +17,13 @@ ResourceManager? table = args[0] switch
     "ru" => lang_ru.ResourceManager,
     _ => null,
 };
-if (table == null)
-{
+if (table == null) {
     Console.Error.WriteLine($"unknown language '{args[0]}': one of de en es fr hr hu ru");
     return 1;
 }
 
 string? text = table.GetString(args[1]);
-if (text == null)
-{
+if (text == null) {
     Console.Error.WriteLine($"lang_{args[0]} has no key '{args[1]}'");
     return 1;
 }
