@@ -648,8 +648,6 @@ namespace raw_picture_viewer.languages {
         public static string fav_external_app 
         {
             get {
-                // The key is "fav-external-app". The property name has no "app" prefix to match,
-                // so search for the key rather than the property when editing the table.
                 return ResourceManager.GetString("fav-external-app", resourceCulture);
             }
         }
